@@ -13,7 +13,7 @@ namespace fav2008.Tests {
             Resources.Culture = null;
         }
 
-        // Job 1: every Bitmap property returns the image embedded under its name.
+        // Every Bitmap property returns the image embedded under its name.
         [Test]
         public void EveryBitmapPropertyReturnsItsImage() {
             int found = 0;
@@ -29,7 +29,7 @@ namespace fav2008.Tests {
             Assert.AreEqual(178, found);
         }
 
-        // Job 2: a culture with no satellite resources falls back to the neutral images.
+        // A culture with no satellite resources falls back to the neutral images.
         [Test]
         public void CultureWithoutSatelliteFallsBackToNeutralImages() {
             Resources.Culture = new CultureInfo("he-IL");
